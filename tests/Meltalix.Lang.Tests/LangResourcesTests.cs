@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace Meltalix.Lang.Tests
+{
+    public class LangResourcesTests : LangTest
+    {
+        [Fact]
+        public void ReadFindsTheNearestCultureFileAlongTheBaseClasses()
+        {
+            Assert.Equal("Meltalix_Lang_Tests_ChildForm", LangResources.Read(new ChildForm()).BaseName);
+            Assert.Equal("Meltalix_Lang_Tests_ChildForm", LangResources.Read(new GrandChildForm()).BaseName);
+            Assert.Equal("System_Object", LangResources.Read(new Panel()).BaseName);
+        }
+    }
+}
