@@ -24,7 +24,7 @@ namespace Meltalix.Lang.Tests
             Write(typeof(BaseForm), new Dictionary<string, string> { ["btnSave"] = "Zapisz", ["btnClose"] = "Zamknij (bazowy)" });
             Write(typeof(ChildForm), new Dictionary<string, string>
             {
-                ["btnClose"] = "Zamknij", ["txtEmpty"] = "", ["itemName"] = "Nazwa", ["grpInner"] = "Grupa",
+                ["btnClose"] = "Zamknij", ["txtEmpty"] = "", ["itemName"] = "Nazwa",
                 ["itemBare"] = "Pusty", ["btnOk"] = "Dobrze", ["chkActive"] = "Aktywny", ["lblInfo"] = "Informacja",
                 ["txtNote"] = "Notatka", ["colPrice"] = "Cena",
             });
