@@ -34,7 +34,7 @@ namespace Meltalix.Lang
         
         public static ResourceManager ReadByName(String res_file)
         { 
-             return ResourceManager.CreateFileBasedResourceManager(res_file, APP_PATH + Thread.CurrentThread.CurrentCulture.Parent.Name, null);
+             return ResourceManager.CreateFileBasedResourceManager(res_file, Path.Combine(APP_PATH, Thread.CurrentThread.CurrentCulture.Parent.Name), null);
         }
         
     }
